@@ -114,6 +114,11 @@ namespace ADSOCXLib
 
         public readonly AdsSymbol[] Tree;
 
+        /// <summary>
+        /// The symbols of the upload: the variables inside the programs of the tree.
+        /// </summary>
+        public readonly AdsSymbol[] Symbols;
+
         public int AdsState = (int)ADSSTATE.ADSSTATE_RUN;
 
         public int DeviceState;
@@ -125,19 +130,12 @@ namespace ADSOCXLib
             this.Revision = revision;
             this.Build = build;
             this.Tree = tree;
+            this.Symbols = tree.Where(s => s.Parent != null).ToArray();
         }
 
         public int VersionInfo
         {
             get { return this.Version | this.Revision << 8 | this.Build << 16; }
-        }
-
-        /// <summary>
-        /// The symbols of the upload: the variables inside the programs of the tree.
-        /// </summary>
-        public AdsSymbol[] Symbols
-        {
-            get { return this.Tree.Where(s => s.Parent != null).ToArray(); }
         }
 
         public AdsSymbol Find(string name)
