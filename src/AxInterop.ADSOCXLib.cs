@@ -32,7 +32,7 @@ namespace AxADSOCXLib
         
         /// <summary>
         /// Each private delegate field backs the matching public event. The RaiseOn methods invoke
-        /// these fields directly, so the field and the event accessors must stay paired.
+        /// these fields, so the field and the event accessors must stay paired.
         /// </summary>
         private _DAdsOcxEvents_AdsReadConvertConnectUpdateEventHandler AdsReadConvertConnectUpdateEvent;
         
@@ -2269,37 +2269,42 @@ namespace AxADSOCXLib
         
         /// <summary>
         /// Internal so only the event multicaster in this assembly can raise events. With no
-        /// subscribers the COM notification is dropped silently.
+        /// subscribers the COM notification is dropped silently. The field is read once, so a last
+        /// handler removed on another thread between the check and the call leaves no null to call.
         /// </summary>
         internal void RaiseOnAdsReadConvertConnectUpdate(object sender, _DAdsOcxEvents_AdsReadConvertConnectUpdateEvent e)
         {
-            if ((this.AdsReadConvertConnectUpdateEvent != null))
+            _DAdsOcxEvents_AdsReadConvertConnectUpdateEventHandler handler = this.AdsReadConvertConnectUpdateEvent;
+            if ((handler != null))
             {
-                this.AdsReadConvertConnectUpdateEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadConnectUpdateEx2(object sender, _DAdsOcxEvents_AdsReadConnectUpdateEx2Event e)
         {
-            if ((this.AdsReadConnectUpdateEx2Event != null))
+            _DAdsOcxEvents_AdsReadConnectUpdateEx2EventHandler handler = this.AdsReadConnectUpdateEx2Event;
+            if ((handler != null))
             {
-                this.AdsReadConnectUpdateEx2Event(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadConnectUpdateEx(object sender, _DAdsOcxEvents_AdsReadConnectUpdateExEvent e)
         {
-            if ((this.AdsReadConnectUpdateExEvent != null))
+            _DAdsOcxEvents_AdsReadConnectUpdateExEventHandler handler = this.AdsReadConnectUpdateExEvent;
+            if ((handler != null))
             {
-                this.AdsReadConnectUpdateExEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsLogNotification(object sender, _DAdsOcxEvents_AdsLogNotificationEvent e)
         {
-            if ((this.AdsLogNotificationEvent != null))
+            _DAdsOcxEvents_AdsLogNotificationEventHandler handler = this.AdsLogNotificationEvent;
+            if ((handler != null))
             {
-                this.AdsLogNotificationEvent(sender,e);
+                handler(sender,e);
             }
         }
         
@@ -2309,273 +2314,307 @@ namespace AxADSOCXLib
         /// </summary>
         internal void RaiseOnAdsServerSymChanged(object sender, System.EventArgs e)
         {
-            if ((this.AdsServerSymChangedEvent != null))
+            System.EventHandler handler = this.AdsServerSymChangedEvent;
+            if ((handler != null))
             {
-                this.AdsServerSymChangedEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsServerStateChanged(object sender, _DAdsOcxEvents_AdsServerStateChangedEvent e)
         {
-            if ((this.AdsServerStateChangedEvent != null))
+            _DAdsOcxEvents_AdsServerStateChangedEventHandler handler = this.AdsServerStateChangedEvent;
+            if ((handler != null))
             {
-                this.AdsServerStateChangedEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsRouterRemove(object sender, System.EventArgs e)
         {
-            if ((this.AdsRouterRemoveEvent != null))
+            System.EventHandler handler = this.AdsRouterRemoveEvent;
+            if ((handler != null))
             {
-                this.AdsRouterRemoveEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsRouterStart(object sender, System.EventArgs e)
         {
-            if ((this.AdsRouterStartEvent != null))
+            System.EventHandler handler = this.AdsRouterStartEvent;
+            if ((handler != null))
             {
-                this.AdsRouterStartEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsRouterShutdown(object sender, System.EventArgs e)
         {
-            if ((this.AdsRouterShutdownEvent != null))
+            System.EventHandler handler = this.AdsRouterShutdownEvent;
+            if ((handler != null))
             {
-                this.AdsRouterShutdownEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadConnectUpdate(object sender, _DAdsOcxEvents_AdsReadConnectUpdateEvent e)
         {
-            if ((this.AdsReadConnectUpdateEvent != null))
+            _DAdsOcxEvents_AdsReadConnectUpdateEventHandler handler = this.AdsReadConnectUpdateEvent;
+            if ((handler != null))
             {
-                this.AdsReadConnectUpdateEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadSingleConf(object sender, _DAdsOcxEvents_AdsReadSingleConfEvent e)
         {
-            if ((this.AdsReadSingleConfEvent != null))
+            _DAdsOcxEvents_AdsReadSingleConfEventHandler handler = this.AdsReadSingleConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadSingleConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsConnectError(object sender, _DAdsOcxEvents_AdsConnectErrorEvent e)
         {
-            if ((this.AdsConnectErrorEvent != null))
+            _DAdsOcxEvents_AdsConnectErrorEventHandler handler = this.AdsConnectErrorEvent;
+            if ((handler != null))
             {
-                this.AdsConnectErrorEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsAmsConnectTimeout(object sender, _DAdsOcxEvents_AdsAmsConnectTimeoutEvent e)
         {
-            if ((this.AdsAmsConnectTimeoutEvent != null))
+            _DAdsOcxEvents_AdsAmsConnectTimeoutEventHandler handler = this.AdsAmsConnectTimeoutEvent;
+            if ((handler != null))
             {
-                this.AdsAmsConnectTimeoutEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsAmsTimeout(object sender, _DAdsOcxEvents_AdsAmsTimeoutEvent e)
         {
-            if ((this.AdsAmsTimeoutEvent != null))
+            _DAdsOcxEvents_AdsAmsTimeoutEventHandler handler = this.AdsAmsTimeoutEvent;
+            if ((handler != null))
             {
-                this.AdsAmsTimeoutEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadStringConf(object sender, _DAdsOcxEvents_AdsReadStringConfEvent e)
         {
-            if ((this.AdsReadStringConfEvent != null))
+            _DAdsOcxEvents_AdsReadStringConfEventHandler handler = this.AdsReadStringConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadStringConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadDoubleConf(object sender, _DAdsOcxEvents_AdsReadDoubleConfEvent e)
         {
-            if ((this.AdsReadDoubleConfEvent != null))
+            _DAdsOcxEvents_AdsReadDoubleConfEventHandler handler = this.AdsReadDoubleConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadDoubleConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadIntegerConf(object sender, _DAdsOcxEvents_AdsReadIntegerConfEvent e)
         {
-            if ((this.AdsReadIntegerConfEvent != null))
+            _DAdsOcxEvents_AdsReadIntegerConfEventHandler handler = this.AdsReadIntegerConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadIntegerConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadLongConf(object sender, _DAdsOcxEvents_AdsReadLongConfEvent e)
         {
-            if ((this.AdsReadLongConfEvent != null))
+            _DAdsOcxEvents_AdsReadLongConfEventHandler handler = this.AdsReadLongConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadLongConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadStringInd(object sender, _DAdsOcxEvents_AdsReadStringIndEvent e)
         {
-            if ((this.AdsReadStringIndEvent != null))
+            _DAdsOcxEvents_AdsReadStringIndEventHandler handler = this.AdsReadStringIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadStringIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadDoubleInd(object sender, _DAdsOcxEvents_AdsReadDoubleIndEvent e)
         {
-            if ((this.AdsReadDoubleIndEvent != null))
+            _DAdsOcxEvents_AdsReadDoubleIndEventHandler handler = this.AdsReadDoubleIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadDoubleIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadIntegerInd(object sender, _DAdsOcxEvents_AdsReadIntegerIndEvent e)
         {
-            if ((this.AdsReadIntegerIndEvent != null))
+            _DAdsOcxEvents_AdsReadIntegerIndEventHandler handler = this.AdsReadIntegerIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadIntegerIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadLongInd(object sender, _DAdsOcxEvents_AdsReadLongIndEvent e)
         {
-            if ((this.AdsReadLongIndEvent != null))
+            _DAdsOcxEvents_AdsReadLongIndEventHandler handler = this.AdsReadLongIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadLongIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteStringInd(object sender, _DAdsOcxEvents_AdsWriteStringIndEvent e)
         {
-            if ((this.AdsWriteStringIndEvent != null))
+            _DAdsOcxEvents_AdsWriteStringIndEventHandler handler = this.AdsWriteStringIndEvent;
+            if ((handler != null))
             {
-                this.AdsWriteStringIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteDoubleInd(object sender, _DAdsOcxEvents_AdsWriteDoubleIndEvent e)
         {
-            if ((this.AdsWriteDoubleIndEvent != null))
+            _DAdsOcxEvents_AdsWriteDoubleIndEventHandler handler = this.AdsWriteDoubleIndEvent;
+            if ((handler != null))
             {
-                this.AdsWriteDoubleIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteIntegerInd(object sender, _DAdsOcxEvents_AdsWriteIntegerIndEvent e)
         {
-            if ((this.AdsWriteIntegerIndEvent != null))
+            _DAdsOcxEvents_AdsWriteIntegerIndEventHandler handler = this.AdsWriteIntegerIndEvent;
+            if ((handler != null))
             {
-                this.AdsWriteIntegerIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteLongInd(object sender, _DAdsOcxEvents_AdsWriteLongIndEvent e)
         {
-            if ((this.AdsWriteLongIndEvent != null))
+            _DAdsOcxEvents_AdsWriteLongIndEventHandler handler = this.AdsWriteLongIndEvent;
+            if ((handler != null))
             {
-                this.AdsWriteLongIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsDeviceNotificationInd(object sender, _DAdsOcxEvents_AdsDeviceNotificationIndEvent e)
         {
-            if ((this.AdsDeviceNotificationIndEvent != null))
+            _DAdsOcxEvents_AdsDeviceNotificationIndEventHandler handler = this.AdsDeviceNotificationIndEvent;
+            if ((handler != null))
             {
-                this.AdsDeviceNotificationIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsDelDevNotificationConf(object sender, _DAdsOcxEvents_AdsDelDevNotificationConfEvent e)
         {
-            if ((this.AdsDelDevNotificationConfEvent != null))
+            _DAdsOcxEvents_AdsDelDevNotificationConfEventHandler handler = this.AdsDelDevNotificationConfEvent;
+            if ((handler != null))
             {
-                this.AdsDelDevNotificationConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsDelDevNotificationInd(object sender, _DAdsOcxEvents_AdsDelDevNotificationIndEvent e)
         {
-            if ((this.AdsDelDevNotificationIndEvent != null))
+            _DAdsOcxEvents_AdsDelDevNotificationIndEventHandler handler = this.AdsDelDevNotificationIndEvent;
+            if ((handler != null))
             {
-                this.AdsDelDevNotificationIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsAddDevNotificationConf(object sender, _DAdsOcxEvents_AdsAddDevNotificationConfEvent e)
         {
-            if ((this.AdsAddDevNotificationConfEvent != null))
+            _DAdsOcxEvents_AdsAddDevNotificationConfEventHandler handler = this.AdsAddDevNotificationConfEvent;
+            if ((handler != null))
             {
-                this.AdsAddDevNotificationConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsAddDevNotificationInd(object sender, _DAdsOcxEvents_AdsAddDevNotificationIndEvent e)
         {
-            if ((this.AdsAddDevNotificationIndEvent != null))
+            _DAdsOcxEvents_AdsAddDevNotificationIndEventHandler handler = this.AdsAddDevNotificationIndEvent;
+            if ((handler != null))
             {
-                this.AdsAddDevNotificationIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadDeviceInfoConf(object sender, _DAdsOcxEvents_AdsReadDeviceInfoConfEvent e)
         {
-            if ((this.AdsReadDeviceInfoConfEvent != null))
+            _DAdsOcxEvents_AdsReadDeviceInfoConfEventHandler handler = this.AdsReadDeviceInfoConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadDeviceInfoConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadDeviceInfoInd(object sender, _DAdsOcxEvents_AdsReadDeviceInfoIndEvent e)
         {
-            if ((this.AdsReadDeviceInfoIndEvent != null))
+            _DAdsOcxEvents_AdsReadDeviceInfoIndEventHandler handler = this.AdsReadDeviceInfoIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadDeviceInfoIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadStateConf(object sender, _DAdsOcxEvents_AdsReadStateConfEvent e)
         {
-            if ((this.AdsReadStateConfEvent != null))
+            _DAdsOcxEvents_AdsReadStateConfEventHandler handler = this.AdsReadStateConfEvent;
+            if ((handler != null))
             {
-                this.AdsReadStateConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsReadStateInd(object sender, _DAdsOcxEvents_AdsReadStateIndEvent e)
         {
-            if ((this.AdsReadStateIndEvent != null))
+            _DAdsOcxEvents_AdsReadStateIndEventHandler handler = this.AdsReadStateIndEvent;
+            if ((handler != null))
             {
-                this.AdsReadStateIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteControlInd(object sender, _DAdsOcxEvents_AdsWriteControlIndEvent e)
         {
-            if ((this.AdsWriteControlIndEvent != null))
+            _DAdsOcxEvents_AdsWriteControlIndEventHandler handler = this.AdsWriteControlIndEvent;
+            if ((handler != null))
             {
-                this.AdsWriteControlIndEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteControlConf(object sender, _DAdsOcxEvents_AdsWriteControlConfEvent e)
         {
-            if ((this.AdsWriteControlConfEvent != null))
+            _DAdsOcxEvents_AdsWriteControlConfEventHandler handler = this.AdsWriteControlConfEvent;
+            if ((handler != null))
             {
-                this.AdsWriteControlConfEvent(sender,e);
+                handler(sender,e);
             }
         }
         
         internal void RaiseOnAdsWriteConf(object sender, _DAdsOcxEvents_AdsWriteConfEvent e)
         {
-            if ((this.AdsWriteConfEvent != null))
+            _DAdsOcxEvents_AdsWriteConfEventHandler handler = this.AdsWriteConfEvent;
+            if ((handler != null))
             {
-                this.AdsWriteConfEvent(sender,e);
+                handler(sender,e);
             }
         }
     }
